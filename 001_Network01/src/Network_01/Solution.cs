@@ -14,7 +14,7 @@ namespace Network_01
             using HttpClient client = new HttpClient();
 
             // The queried name is fixed in the query string.
-            string endpoint = "https://api.agify.io/?name=Jhon";
+            string endpoint = (Environment.GetEnvironmentVariable("AGIFY_URL") ?? "https://api.agify.io") + "/?name=Jhon";
 
             var response = await client.GetAsync(endpoint);
 
